@@ -1072,9 +1072,9 @@ namespace Mida_ceneged_Mida
             autoConvert = br.ReadBoolean();
             br.Close();
             fsr.Close();
-            // The color is stored by name. Color.FromName turns it back into a Color, so only a
-            // name it recognizes round-trips correctly.
-            Color back = Color.FromName(colour);
+            // The color is stored as an HTML color: a known name such as "Gainsboro", or #RRGGBB
+            // for a color the dialog gives without a name.
+            Color back = ColorTranslator.FromHtml(colour);
             this.BackColor = back;
             groupBox1.BackColor = back;
             if (autoConvert == false)
@@ -1172,22 +1172,22 @@ namespace Mida_ceneged_Mida
         }
 
         /// <summary>
-        /// Lets the user pick a background color and saves its Name in the same length-prefixed
-        /// format that MainForm_Load reads with ReadString.
+        /// Lets the user pick a background color and saves it as an HTML color in the same
+        /// length-prefixed format that MainForm_Load reads with ReadString.
         /// </summary>
         private void שנהצבערקעToolStripMenuItem_Click(object sender, EventArgs e)
         {
             BackColorDialog.ShowDialog();
-            string temp = Convert.ToString(BackColorDialog.Color.Name);
+            string temp = ColorTranslator.ToHtml(BackColorDialog.Color);
             FileStream fs = new FileStream("BackColor.bin", FileMode.Create, FileAccess.Write);
             BinaryWriter bw = new BinaryWriter(fs);
             bw.Write(temp);
             bw.Close();
             fs.Close();
             // The form takes the Color from the dialog directly. The group box gets the color
-            // rebuilt from its name, which is the same path used at load time.
+            // rebuilt from the saved text, which is the same path used at load time.
             this.BackColor = BackColorDialog.Color;
-            Color back = Color.FromName(temp);
+            Color back = ColorTranslator.FromHtml(temp);
             groupBox1.BackColor = back;
         }
 
