@@ -33,6 +33,12 @@ namespace Mida_Ceneged_Mida.Tests
             return form;
         }
 
+        public static bool StoredAutoConvert()
+        {
+            using (BinaryReader br = new BinaryReader(File.OpenRead("autoConvert.bin")))
+                return br.ReadBoolean();
+        }
+
         public static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);

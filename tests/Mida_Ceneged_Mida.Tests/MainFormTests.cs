@@ -27,12 +27,6 @@ namespace Mida_Ceneged_Mida.Tests
                 bw.Write(value);
         }
 
-        static bool ReadAutoConvert()
-        {
-            using (BinaryReader br = new BinaryReader(File.OpenRead("autoConvert.bin")))
-                return br.ReadBoolean();
-        }
-
         static string ReadBackColor()
         {
             using (BinaryReader br = new BinaryReader(File.OpenRead("BackColor.bin")))
@@ -80,7 +74,7 @@ namespace Mida_Ceneged_Mida.Tests
         {
             MainForm form = Harness.Start();
             Assert.Equal("Gainsboro", ReadBackColor());
-            Assert.True(ReadAutoConvert());
+            Assert.True(Harness.StoredAutoConvert());
             Assert.False(Harness.Field<Button>(form, "btnConvert").Visible);
         }
 
@@ -253,7 +247,7 @@ namespace Mida_Ceneged_Mida.Tests
             WriteAutoConvert(false);
             MainForm form = Harness.Start();
             Assert.Equal(new[] { Later }, Harness.Messages(() => Click(form, "buttonAutoConvert")));
-            Assert.True(ReadAutoConvert());
+            Assert.True(Harness.StoredAutoConvert());
             Assert.Equal("בטל חישוב אוטומטי", Text(form, "buttonAutoConvert"));
             Assert.True(Harness.Field<Button>(form, "btnConvert").Visible);
         }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using Mida_ceneged_Mida;
 using Xunit;
@@ -31,12 +30,6 @@ namespace Mida_Ceneged_Mida.Tests
             return window;
         }
 
-        static bool StoredAutoConvert()
-        {
-            using (BinaryReader br = new BinaryReader(File.OpenRead("autoConvert.bin")))
-                return br.ReadBoolean();
-        }
-
         [Fact]
         public void AboutShowsNameAndVersionAndOkCloses()
         {
@@ -61,7 +54,7 @@ namespace Mida_Ceneged_Mida.Tests
             AreYouSure question = Open<AreYouSure>("buttonAutoConvert");
             Assert.Equal(new[] { "האפשרות תחול בפעם הבאה שתפעיל את התוכנה" },
                 Harness.Messages(() => Harness.Field<Button>(question, "btnYes").PerformClick()));
-            Assert.False(StoredAutoConvert());
+            Assert.False(Harness.StoredAutoConvert());
             Assert.Null(Harness.OpenWindow<AreYouSure>());
         }
 
@@ -70,7 +63,7 @@ namespace Mida_Ceneged_Mida.Tests
         {
             AreYouSure question = Open<AreYouSure>("buttonAutoConvert");
             Harness.Field<Button>(question, "btnNo").PerformClick();
-            Assert.True(StoredAutoConvert());
+            Assert.True(Harness.StoredAutoConvert());
             Assert.Null(Harness.OpenWindow<AreYouSure>());
         }
 
