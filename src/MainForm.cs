@@ -58,6 +58,9 @@ namespace Mida_ceneged_Mida
             txtRambam.Text = null;
             txtRHaaim.Text = null;
             txtInfo.Text = null;
+            RHaaim = 0;
+            HazonIsh = 0;
+            Rambam = 0;
             txtNumber.ForeColor = Color.Gray;
             // The placeholder text is compared literally in several handlers to mean "no quantity
             // entered". It must stay identical everywhere it appears.
@@ -76,6 +79,7 @@ namespace Mida_ceneged_Mida
                         label3.Text = "ר' חיים נאה";
                         label4.Show();
                         btnCopyRambam.Show();
+                        button2.Show();
                         btnCopyHazonIsh.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
@@ -105,6 +109,7 @@ namespace Mida_ceneged_Mida
                         label3.Text = "ר' חיים נאה";
                         label4.Show();
                         btnCopyRambam.Show();
+                        button2.Show();
                         btnCopyHazonIsh.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
@@ -144,6 +149,7 @@ namespace Mida_ceneged_Mida
                         label3.Text = "לכל הדעות";
                         label4.Hide();
                         btnCopyRambam.Hide();
+                        button2.Hide();
                         btnCopyHazonIsh.Hide();
                         txtHazonIsh.Hide();
                         txtRambam.Hide();
@@ -177,6 +183,7 @@ namespace Mida_ceneged_Mida
                         label3.Text = "ר' חיים נאה";
                         label4.Show();
                         btnCopyRambam.Show();
+                        button2.Show();
                         btnCopyHazonIsh.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
@@ -188,6 +195,7 @@ namespace Mida_ceneged_Mida
                         label3.Text = "ר' חיים נאה";
                         label4.Show();
                         btnCopyRambam.Show();
+                        button2.Show();
                         btnCopyHazonIsh.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
@@ -572,11 +580,12 @@ namespace Mida_ceneged_Mida
                                     txtInfo.AppendText("שימושים הלכתיים לדוגמה:" + "\u2028" + "\u2028" + " מקווה מי גשמים ששיעורו חסר מ-40 סאה, נפסל אם נפלו לתוכו 3 לוגים מים שאובים. \u2028" + " כמות מלח סדומית שהיו מערבים בקטורת שהיו מכינים לבית המקדש בכל שנה - רובע הקב." + "\u2028");
                                 }
                                 break;
-                            // This case only writes notes. It assigns none of the three results,
-                            // so the values left from the previous calculation are the ones scaled
-                            // and shown.
+                            // The same measure as "לוג" (6 eggs, a quarter of a קב), with its factors.
                             case "רובע (קב)":
                                 {
+                                    RHaaim = 345.6 * number;
+                                    HazonIsh = 597.2 * number;
+                                    Rambam = 300 * number;
                                     txtInfo.AppendText("מידות תנאיות; לוג - שם כלי מדידה לנוזלים, רובע - קיצור של ''רובע הקב''." + "\u2028");
                                     txtInfo.AppendText("\u2028");
                                     txtInfo.AppendText("הגדרה הלכתית:" + "\u2028" + "\u2028" + "6 ביצים = 1/4 קב." + "\u2028");
@@ -874,8 +883,8 @@ namespace Mida_ceneged_Mida
                     break;
                 case "מידות שטח":
                     {
-                        // Only two opinions are computed for area. Rambam keeps its previous
-                        // value, so the "no opinion" message depends on what was computed before.
+                        // Only two opinions are computed for area. Rambam stays at the 0 that
+                        // picking the category set, so the "no opinion" message shows.
                         switch (comboBoxFrom.Text)
                         {
                             case "בית רובע":
@@ -1192,8 +1201,9 @@ namespace Mida_ceneged_Mida
         }
 
         /// <summary>
-        /// Resets the background to Gainsboro and the notes font to 8.25 pt on screen. Only
-        /// BackColor.bin is rewritten; FontSize.bin and autoConvert.bin are left as they are.
+        /// Resets the background to Gainsboro and the notes font to 8.25 pt, on screen and in the
+        /// settings: BackColor.bin is rewritten and FontSize.bin removed, so that the next start
+        /// keeps the designer's 8.25 pt. autoConvert.bin is left as it is.
         /// </summary>
         private void אפסהגדרותToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1210,6 +1220,7 @@ namespace Mida_ceneged_Mida
             groupBox1.BackColor = Color.Gainsboro;
             float size = 8.25F;
             txtInfo.Font = new Font(txtInfo.Font.Name, size, txtInfo.Font.Style, txtInfo.Font.Unit, txtInfo.Font.GdiCharSet, txtInfo.Font.GdiVerticalFont);
+            File.Delete("FontSize.bin");
         }
 
         /// <summary>
@@ -1431,15 +1442,11 @@ namespace Mida_ceneged_Mida
                                         Rambam = 300 * number;
                                     }
                                     break;
-                                // This branch appends the notes on every keystroke without
-                                // clearing them first, and it assigns none of the three results.
                                 case "רובע (קב)":
                                     {
-                                        txtInfo.AppendText("מידות תנאיות; לוג - שם כלי מדידה לנוזלים, רובע - קיצור של ''רובע הקב''." + "\u2028");
-                                        txtInfo.AppendText("\u2028");
-                                        txtInfo.AppendText("הגדרה הלכתית:" + "\u2028" + "\u2028" + "6 ביצים = 1/4 קב." + "\u2028");
-                                        txtInfo.AppendText("\u2028");
-                                        txtInfo.AppendText("שימושים הלכתיים לדוגמה:" + "\u2028" + "\u2028" + " מקווה מי גשמים ששיעורו חסר מ-40 סאה, נפסל אם נפלו לתוכו 3 לוגים מים שאובים. \u2028" + " כמות מלח סדומית שהיו מערבים בקטורת שהיו מכינים לבית המקדש בכל שנה - רובע הקב." + "\u2028");
+                                        RHaaim = 345.6 * number;
+                                        HazonIsh = 597.2 * number;
+                                        Rambam = 300 * number;
                                     }
                                     break;
                                 case "קב":
@@ -2092,6 +2099,9 @@ namespace Mida_ceneged_Mida
                                 break;
                             case "רובע (קב)":
                                 {
+                                    RHaaim = 345.6 * number;
+                                    HazonIsh = 597.2 * number;
+                                    Rambam = 300 * number;
                                     txtInfo.AppendText("מידות תנאיות; לוג - שם כלי מדידה לנוזלים, רובע - קיצור של ''רובע הקב''." + "\u2028");
                                     txtInfo.AppendText("\u2028");
                                     txtInfo.AppendText("הגדרה הלכתית:" + "\u2028" + "\u2028" + "6 ביצים = 1/4 קב." + "\u2028");
@@ -2506,173 +2516,12 @@ namespace Mida_ceneged_Mida
         }
 
         /// <summary>
-        /// Rescales the values currently held in the fields by the newly chosen target unit and
-        /// redisplays them. It does not recompute from the quantity.
+        /// Recomputes the results from the quantity and the source unit for the newly chosen target
+        /// unit, as picking a source unit does.
         /// </summary>
         private void comboBoxTo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            switch (comboBoxCategory.Text)
-            {
-                case "מידות אורך":
-                    {
-                        switch (comboBoxTo.Text)
-                        {
-                            case "מילימטר":
-                                {
-                                    RHaaim = RHaaim * 10;
-                                    HazonIsh = HazonIsh * 10;
-                                    Rambam = Rambam * 10;
-                                }
-                                break;
-                            case "מטר":
-                                {
-                                    RHaaim = RHaaim / 100;
-                                    HazonIsh = HazonIsh / 100;
-                                    Rambam = Rambam / 100;
-                                }
-                                break;
-                            case "סנטימטר":
-                                { }
-                                break;
-                            case "קילומטר":
-                                {
-                                    RHaaim = RHaaim / 100000;
-                                    HazonIsh = HazonIsh / 100000;
-                                    Rambam = Rambam / 100000;
-                                }
-                                break;
-                            default:
-                                {
-                                    if (comboBoxTo.Text != "בחר מידה מודרנית")
-                                    {
-                                        MessageBox.Show("אנא בחר יחידת מידה מהרשימה");
-                                    }
-                                }
-                                break;
-                        }
-                    }
-                    break;
-                case "מידות נפח":
-                    {
-                        switch (comboBoxTo.Text)
-                        {
-                            case "מטר מעוקב":
-                                {
-                                    RHaaim = RHaaim / 1000000;
-                                    HazonIsh = HazonIsh / 1000000;
-                                    Rambam = Rambam / 1000000;
-                                }
-                                break;
-                            case "סנטימטר מעוקב":
-                                { }
-                                break;
-                            case "מיליליטר":
-                                { }
-                                break;
-                            case "ליטר":
-                                {
-                                    RHaaim = RHaaim / 1000;
-                                    HazonIsh = HazonIsh / 1000;
-                                    Rambam = Rambam / 1000;
-                                }
-                                break;
-                            case "מילימטר מעוקב":
-                                {
-                                    RHaaim = RHaaim * 1000;
-                                    HazonIsh = HazonIsh * 1000;
-                                    Rambam = Rambam * 1000;
-                                }
-                                break;
-                            default:
-                                {
-                                    if (comboBoxTo.Text != "בחר מידה מודרנית")
-                                    {
-                                        MessageBox.Show("אנא בחר יחידת מידה מהרשימה");
-                                    }
-                                }
-                                break;
-                        }
-                    }
-                    break;
-                case "מידות משקל":
-                    {
-                        switch (comboBoxTo.Text)
-                        {
-                            case "גרם":
-                                { }
-                                break;
-                            case "מיליגרם":
-                                {
-                                    RHaaim = RHaaim * 1000;
-                                }
-                                break;
-                            case "קילוגרם":
-                                {
-                                    RHaaim = RHaaim / 1000;
-                                }
-                                break;
-                            default:
-                                {
-                                    if (comboBoxTo.Text != "בחר מידה מודרנית")
-                                    {
-                                        MessageBox.Show("אנא בחר יחידת מידה מהרשימה");
-                                    }
-                                }
-                                break;
-                        }
-                    }
-                    break;
-                case "מידות שטח":
-                    {
-                        switch (comboBoxTo.Text)
-                        {
-                            case "מטר רבוע":
-                                { }
-                                break;
-                            case "סנטימטר רבוע":
-                                {
-                                    RHaaim *= 10000;
-                                    HazonIsh *= 10000;
-                                }
-                                break;
-                            case "קילומטר רבוע":
-                                {
-                                    RHaaim /= 1000000;
-                                    HazonIsh /= 1000000;
-                                }
-                                break;
-                            case "דונם":
-                                {
-                                    RHaaim /= 1000;
-                                    HazonIsh /= 1000;
-                                }
-                                break;
-                            default:
-                                {
-                                    if (comboBoxTo.Text != "בחר מידה מודרנית")
-                                    {
-                                        MessageBox.Show("אנא בחר יחידת מידה מהרשימה");
-                                    }
-                                }
-                                break;
-                        }
-                    }
-                    break;
-                default:
-                    {
-                        if (txtNumber.Text != "כמות")
-                        {
-                            MessageBox.Show("אנא בחר קטגוריה מהרשימה");
-                        }
-                    } break;
-            }
-            txtRHaaim.Text = Convert.ToString(RHaaim) + " " + comboBoxTo.Text;
-            txtHazonIsh.Text = Convert.ToString(HazonIsh) + " " + comboBoxTo.Text;
-            txtRambam.Text = Convert.ToString(Rambam) + " " + comboBoxTo.Text;
-            if (Rambam == 0 && RHaaim != 0 && comboBoxCategory.Text != "מידות משקל")
-            {
-                txtRambam.Text = "לרמב''ם אין דעה ביחידת מידה זו";
-            }
+            comboBoxFrom_SelectedIndexChanged(sender, e);
         }
 
         /// <summary>

@@ -170,6 +170,10 @@ namespace Mida_Ceneged_Mida.Tests
             Assert.Equal("60 מילימטר", Text(form, "txtRHaaim"));
             Assert.Equal("72 מילימטר", Text(form, "txtHazonIsh"));
             Assert.Equal("57 מילימטר", Text(form, "txtRambam"));
+            Combo(form, "comboBoxTo").SelectedItem = "מטר";
+            Assert.Equal("0.06 מטר", Text(form, "txtRHaaim"));
+            Assert.Equal("0.072 מטר", Text(form, "txtHazonIsh"));
+            Assert.Equal("0.057 מטר", Text(form, "txtRambam"));
         }
 
         [Fact]
@@ -239,6 +243,8 @@ namespace Mida_Ceneged_Mida.Tests
             Assert.Equal(Color.Gainsboro, form.BackColor);
             Assert.Equal(8.25F, Harness.Field<RichTextBox>(form, "txtInfo").Font.Size);
             Assert.Equal("Gainsboro", ReadBackColor());
+            form.Dispose();
+            Assert.Equal(8.25F, Harness.Field<RichTextBox>(Harness.Start(), "txtInfo").Font.Size);
         }
 
         [Fact]
@@ -253,16 +259,31 @@ namespace Mida_Ceneged_Mida.Tests
         }
 
         [Fact]
-        public void RambamHasNoOpinionOnSomeVolumes()
+        public void ResultRowsFollowTheSourceUnitAndTheCategory()
         {
             MainForm form = Harness.Start();
             Combo(form, "comboBoxCategory").SelectedItem = "מידות נפח";
             Combo(form, "comboBoxTo").SelectedItem = "ליטר";
             Harness.Field<TextBox>(form, "txtNumber").Text = "2";
-            Combo(form, "comboBoxFrom").SelectedItem = "לוג";
-            Assert.Equal("0.6 ליטר", Text(form, "txtRambam"));
             Combo(form, "comboBoxFrom").SelectedItem = "כזית";
             Assert.Equal("0.0576 ליטר", Text(form, "txtRHaaim"));
+            Assert.Equal("לרמב''ם אין דעה ביחידת מידה זו", Text(form, "txtRambam"));
+            Combo(form, "comboBoxFrom").SelectedItem = "רובע (קב)";
+            Assert.Equal("0.6912 ליטר", Text(form, "txtRHaaim"));
+            Assert.Equal("1.1944 ליטר", Text(form, "txtHazonIsh"));
+            Assert.Equal("0.6 ליטר", Text(form, "txtRambam"));
+            string notes = Text(form, "txtInfo");
+            Harness.Field<TextBox>(form, "txtNumber").Text = "4";
+            Assert.Equal("1.2 ליטר", Text(form, "txtRambam"));
+            Assert.Equal(notes, Text(form, "txtInfo"));
+            Combo(form, "comboBoxCategory").SelectedItem = "מידות משקל";
+            Assert.False(Harness.Field<Button>(form, "button2").Visible);
+            Combo(form, "comboBoxCategory").SelectedItem = "מידות שטח";
+            Assert.True(Harness.Field<Button>(form, "button2").Visible);
+            Combo(form, "comboBoxTo").SelectedItem = "מטר רבוע";
+            Harness.Field<TextBox>(form, "txtNumber").Text = "2";
+            Combo(form, "comboBoxFrom").SelectedItem = "בית סאה";
+            Assert.Equal("1152 מטר רבוע", Text(form, "txtRHaaim"));
             Assert.Equal("לרמב''ם אין דעה ביחידת מידה זו", Text(form, "txtRambam"));
         }
     }
