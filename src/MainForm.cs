@@ -568,19 +568,8 @@ namespace Mida_ceneged_Mida
                                     txtInfo.AppendText("שימוש הלכתי:" + "\u2028" + "לא מובא כשיעור מינימלי או מקסימלי לקיום הלכה כלשהי, אך מוזכר בדיני שקילה, לגבי האופן שבו חנווני צריך לשקול ללקוחותיו; לדוגמה:" + "\u2028" + "''תנו רבנן:" + "\u2028" + "היה מבקש ממנו שלשה רבעי ליטרא, לא יאמר לו:" + "\u2028" + "'שקול לי שלשה רבעי ליטרא, אחת אחת', אלא שוקל ליטרא ומניח רביע ליטרא עם הבשר''." + "\u2028");
                                 }
                                 break;
+                            // "רובע (קב)" is the same measure as "לוג" (6 eggs, a quarter of a קב).
                             case "לוג":
-                                {
-                                    RHaaim = 345.6 * number;
-                                    HazonIsh = 597.2 * number;
-                                    Rambam = 300 * number;
-                                    txtInfo.AppendText("מידות תנאיות; לוג - שם כלי מדידה לנוזלים, רובע - קיצור של ''רובע הקב''." + "\u2028");
-                                    txtInfo.AppendText("\u2028");
-                                    txtInfo.AppendText("הגדרה הלכתית:" + "\u2028" + "\u2028" + "6 ביצים = 1/4 קב." + "\u2028");
-                                    txtInfo.AppendText("\u2028");
-                                    txtInfo.AppendText("שימושים הלכתיים לדוגמה:" + "\u2028" + "\u2028" + " מקווה מי גשמים ששיעורו חסר מ-40 סאה, נפסל אם נפלו לתוכו 3 לוגים מים שאובים. \u2028" + " כמות מלח סדומית שהיו מערבים בקטורת שהיו מכינים לבית המקדש בכל שנה - רובע הקב." + "\u2028");
-                                }
-                                break;
-                            // The same measure as "לוג" (6 eggs, a quarter of a קב), with its factors.
                             case "רובע (קב)":
                                 {
                                     RHaaim = 345.6 * number;
@@ -1436,12 +1425,6 @@ namespace Mida_ceneged_Mida
                                     }
                                     break;
                                 case "לוג":
-                                    {
-                                        RHaaim = 345.6 * number;
-                                        HazonIsh = 597.2 * number;
-                                        Rambam = 300 * number;
-                                    }
-                                    break;
                                 case "רובע (קב)":
                                     {
                                         RHaaim = 345.6 * number;
@@ -2086,17 +2069,6 @@ namespace Mida_ceneged_Mida
                                 }
                                 break;
                             case "לוג":
-                                {
-                                    RHaaim = 345.6 * number;
-                                    HazonIsh = 597.2 * number;
-                                    Rambam = 300 * number;
-                                    txtInfo.AppendText("מידות תנאיות; לוג - שם כלי מדידה לנוזלים, רובע - קיצור של ''רובע הקב''." + "\u2028");
-                                    txtInfo.AppendText("\u2028");
-                                    txtInfo.AppendText("הגדרה הלכתית:" + "\u2028" + "\u2028" + "6 ביצים = 1/4 קב." + "\u2028");
-                                    txtInfo.AppendText("\u2028");
-                                    txtInfo.AppendText("שימושים הלכתיים לדוגמה:" + "\u2028" + "\u2028" + " מקווה מי גשמים ששיעורו חסר מ-40 סאה, נפסל אם נפלו לתוכו 3 לוגים מים שאובים. \u2028" + " כמות מלח סדומית שהיו מערבים בקטורת שהיו מכינים לבית המקדש בכל שנה - רובע הקב." + "\u2028");
-                                }
-                                break;
                             case "רובע (קב)":
                                 {
                                     RHaaim = 345.6 * number;
