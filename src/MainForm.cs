@@ -225,11 +225,15 @@ namespace Mida_ceneged_Mida
         /// <summary>
         /// Clears the gray placeholder on the first click so the user can type. This also fires
         /// TextChanged with an empty string, and that handler stays silent for an empty string.
+        /// A quantity already typed is kept.
         /// </summary>
         private void txtNumber_MouseClick(object sender, MouseEventArgs e)
         {
-            txtNumber.Text = null;
-            txtNumber.ForeColor = Color.Black;
+            if (txtNumber.Text == "כמות")
+            {
+                txtNumber.Text = null;
+                txtNumber.ForeColor = Color.Black;
+            }
         }
 
         /// <summary>
@@ -1210,6 +1214,7 @@ namespace Mida_ceneged_Mida
             float size = 8.25F;
             txtInfo.Font = new Font(txtInfo.Font.Name, size, txtInfo.Font.Style, txtInfo.Font.Unit, txtInfo.Font.GdiCharSet, txtInfo.Font.GdiVerticalFont);
             File.Delete("FontSize.bin");
+            buttonPlus.Enabled = true;
         }
 
         /// <summary>
@@ -1562,27 +1567,16 @@ namespace Mida_ceneged_Mida
                                 case "טרעפיק":
                                     {
                                         RHaaim = 2.4 * number;
-                                        // Appends only blank lines to the notes box on each
-                                        // keystroke.
-                                        txtInfo.AppendText("" + "\u2028");
-                                        txtInfo.AppendText("\u2028");
-                                        txtInfo.AppendText("" + "\u2028");
                                     }
                                     break;
                                 case "איסתרא":
                                     {
                                         RHaaim = 2.4 * number;
-                                        txtInfo.AppendText("" + "\u2028");
-                                        txtInfo.AppendText("\u2028");
-                                        txtInfo.AppendText("" + "\u2028");
                                     }
                                     break;
                                 case "רבעת":
                                     {
                                         RHaaim = 2.4 * number;
-                                        txtInfo.AppendText("" + "\u2028");
-                                        txtInfo.AppendText("\u2028");
-                                        txtInfo.AppendText("" + "\u2028");
                                     }
                                     break;
                                 case "דינר":
