@@ -50,7 +50,7 @@ namespace Mida_ceneged_Mida
         /// chosen category and clears all results and notes. It also puts the gray placeholder text
         /// back in txtNumber, so the quantity has to be entered again.
         /// </summary>
-        private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxCategory_SelectedIndexChanged(object sender, EventArgs e)
         {
             comboBoxFrom.Items.Clear();
             comboBoxTo.Items.Clear();
@@ -76,10 +76,10 @@ namespace Mida_ceneged_Mida
             {
                 case "מידות אורך":
                     {
-                        label3.Text = "ר' חיים נאה";
-                        label4.Show();
+                        labelRHaaim.Text = "ר' חיים נאה";
+                        labelHazonIsh.Show();
+                        labelRambam.Show();
                         btnCopyRambam.Show();
-                        button2.Show();
                         btnCopyHazonIsh.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
@@ -106,10 +106,10 @@ namespace Mida_ceneged_Mida
                     break;
                 case "מידות נפח":
                     {
-                        label3.Text = "ר' חיים נאה";
-                        label4.Show();
+                        labelRHaaim.Text = "ר' חיים נאה";
+                        labelHazonIsh.Show();
+                        labelRambam.Show();
                         btnCopyRambam.Show();
-                        button2.Show();
                         btnCopyHazonIsh.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
@@ -146,10 +146,10 @@ namespace Mida_ceneged_Mida
                     {
                         // Weight has a single figure, held in RHaaim. The caption changes and the
                         // other two result rows with their copy controls are hidden.
-                        label3.Text = "לכל הדעות";
-                        label4.Hide();
+                        labelRHaaim.Text = "לכל הדעות";
+                        labelHazonIsh.Hide();
+                        labelRambam.Hide();
                         btnCopyRambam.Hide();
-                        button2.Hide();
                         btnCopyHazonIsh.Hide();
                         txtHazonIsh.Hide();
                         txtRambam.Hide();
@@ -180,10 +180,10 @@ namespace Mida_ceneged_Mida
                 // notice instead.
                 case "ערך מטבע":
                     {
-                        label3.Text = "ר' חיים נאה";
-                        label4.Show();
+                        labelRHaaim.Text = "ר' חיים נאה";
+                        labelHazonIsh.Show();
+                        labelRambam.Show();
                         btnCopyRambam.Show();
-                        button2.Show();
                         btnCopyHazonIsh.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
@@ -192,10 +192,10 @@ namespace Mida_ceneged_Mida
                     break;
                 case "מידות שטח":
                     {
-                        label3.Text = "ר' חיים נאה";
-                        label4.Show();
+                        labelRHaaim.Text = "ר' חיים נאה";
+                        labelHazonIsh.Show();
+                        labelRambam.Show();
                         btnCopyRambam.Show();
-                        button2.Show();
                         btnCopyHazonIsh.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
@@ -440,11 +440,11 @@ namespace Mida_ceneged_Mida
                 case "מידות נפח":
                     {
                         // Repeats the layout set for this category in
-                        // comboBox3_SelectedIndexChanged, so all three opinion rows stay visible
-                        // while converting.
-                        label3.Text = "ר' חיים נאה";
-                        label4.Show();
-                        btnCopyRambam.Show();
+                        // comboBoxCategory_SelectedIndexChanged, so all three opinion rows stay
+                        // visible while converting.
+                        labelRHaaim.Text = "ר' חיים נאה";
+                        labelHazonIsh.Show();
+                        labelRambam.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
                         switch (comboBoxFrom.Text)
@@ -1021,7 +1021,7 @@ namespace Mida_ceneged_Mida
         /// Handler for the copy control of the third opinion. It copies the bare number from the
         /// field, under the same guard as the other copy handlers.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCopyRambam_Click(object sender, EventArgs e)
         {
             if (txtRHaaim.Text != "")
             {
@@ -1113,7 +1113,7 @@ namespace Mida_ceneged_Mida
         /// size to FontSize.bin. Starting from 8.25 the sizes run 10.25, 12.25 … 24.25, and no step
         /// is taken after that.
         /// </summary>
-        private void buttonPlus_Click_1(object sender, EventArgs e)
+        private void buttonPlus_Click(object sender, EventArgs e)
         {
             float size = txtInfo.Font.Size;
             if (size < 24)
@@ -1351,9 +1351,9 @@ namespace Mida_ceneged_Mida
                         break;
                     case "מידות נפח":
                         {
-                            label3.Text = "ר' חיים נאה";
-                            label4.Show();
-                            btnCopyRambam.Show();
+                            labelRHaaim.Text = "ר' חיים נאה";
+                            labelHazonIsh.Show();
+                            labelRambam.Show();
                             txtHazonIsh.Show();
                             txtRambam.Show();
                             switch (comboBoxFrom.Text)
@@ -1938,9 +1938,9 @@ namespace Mida_ceneged_Mida
                     break;
                 case "מידות נפח":
                     {
-                        label3.Text = "ר' חיים נאה";
-                        label4.Show();
-                        btnCopyRambam.Show();
+                        labelRHaaim.Text = "ר' חיים נאה";
+                        labelHazonIsh.Show();
+                        labelRambam.Show();
                         txtHazonIsh.Show();
                         txtRambam.Show();
                         switch (comboBoxFrom.Text)
@@ -2468,8 +2468,8 @@ namespace Mida_ceneged_Mida
         }
 
         /// <summary>
-        /// Also fires when comboBox3_SelectedIndexChanged is not triggered, for example when the
-        /// category is typed. It resets both unit pickers to their placeholders and clears the
+        /// Also fires when comboBoxCategory_SelectedIndexChanged is not triggered, for example when
+        /// the category is typed. It resets both unit pickers to their placeholders and clears the
         /// results.
         /// </summary>
         private void comboBoxCategory_TextChanged(object sender, EventArgs e)
@@ -2557,9 +2557,9 @@ namespace Mida_ceneged_Mida
             this.txtNumber = new System.Windows.Forms.TextBox();
             this.txtRHaaim = new System.Windows.Forms.TextBox();
             this.btnConvert = new System.Windows.Forms.Button();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
-            this.btnCopyRambam = new System.Windows.Forms.Label();
+            this.labelRHaaim = new System.Windows.Forms.Label();
+            this.labelHazonIsh = new System.Windows.Forms.Label();
+            this.labelRambam = new System.Windows.Forms.Label();
             this.txtRambam = new System.Windows.Forms.TextBox();
             this.txtHazonIsh = new System.Windows.Forms.TextBox();
             this.comboBoxCategory = new System.Windows.Forms.ComboBox();
@@ -2572,7 +2572,7 @@ namespace Mida_ceneged_Mida
             this.BackColorDialog = new System.Windows.Forms.ColorDialog();
             this.buttonMinus = new System.Windows.Forms.Button();
             this.buttonPlus = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnCopyRambam = new System.Windows.Forms.Button();
             this.btnCopyHazonIsh = new System.Windows.Forms.Button();
             this.btnCopyRHaaim = new System.Windows.Forms.Button();
             this.שנהצבערקעToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2632,24 +2632,24 @@ namespace Mida_ceneged_Mida
             this.btnConvert.UseVisualStyleBackColor = true;
             this.btnConvert.Visible = false;
             this.btnConvert.Click += new System.EventHandler(this.btnConvert_Click);
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(15, 139);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(65, 13);
-            this.label3.TabIndex = 7;
-            this.label3.Text = "ר' חיים נאה";
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(15, 165);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(54, 13);
-            this.label4.TabIndex = 8;
-            this.label4.Text = "חזון איש";
-            this.btnCopyRambam.AutoSize = true;
-            this.btnCopyRambam.Location = new System.Drawing.Point(15, 191);
-            this.btnCopyRambam.Name = "btnCopyRambam";
-            this.btnCopyRambam.Size = new System.Drawing.Size(39, 13);
-            this.btnCopyRambam.TabIndex = 9;
-            this.btnCopyRambam.Text = "רמב\"ם";
+            this.labelRHaaim.AutoSize = true;
+            this.labelRHaaim.Location = new System.Drawing.Point(15, 139);
+            this.labelRHaaim.Name = "labelRHaaim";
+            this.labelRHaaim.Size = new System.Drawing.Size(65, 13);
+            this.labelRHaaim.TabIndex = 7;
+            this.labelRHaaim.Text = "ר' חיים נאה";
+            this.labelHazonIsh.AutoSize = true;
+            this.labelHazonIsh.Location = new System.Drawing.Point(15, 165);
+            this.labelHazonIsh.Name = "labelHazonIsh";
+            this.labelHazonIsh.Size = new System.Drawing.Size(54, 13);
+            this.labelHazonIsh.TabIndex = 8;
+            this.labelHazonIsh.Text = "חזון איש";
+            this.labelRambam.AutoSize = true;
+            this.labelRambam.Location = new System.Drawing.Point(15, 191);
+            this.labelRambam.Name = "labelRambam";
+            this.labelRambam.Size = new System.Drawing.Size(39, 13);
+            this.labelRambam.TabIndex = 9;
+            this.labelRambam.Text = "רמב\"ם";
             this.txtRambam.BackColor = System.Drawing.SystemColors.ScrollBar;
             this.txtRambam.Location = new System.Drawing.Point(84, 188);
             this.txtRambam.Name = "txtRambam";
@@ -2673,7 +2673,7 @@ namespace Mida_ceneged_Mida
             this.comboBoxCategory.Size = new System.Drawing.Size(138, 21);
             this.comboBoxCategory.TabIndex = 12;
             this.comboBoxCategory.Text = "בחר קטגוריה";
-            this.comboBoxCategory.SelectedIndexChanged += new System.EventHandler(this.comboBox3_SelectedIndexChanged);
+            this.comboBoxCategory.SelectedIndexChanged += new System.EventHandler(this.comboBoxCategory_SelectedIndexChanged);
             this.comboBoxCategory.TextChanged += new System.EventHandler(this.comboBoxCategory_TextChanged);
             this.groupBox1.BackColor = System.Drawing.Color.Gainsboro;
             this.groupBox1.Controls.Add(this.txtInfo);
@@ -2737,15 +2737,15 @@ namespace Mida_ceneged_Mida
             this.buttonPlus.Size = new System.Drawing.Size(30, 28);
             this.buttonPlus.TabIndex = 21;
             this.buttonPlus.UseVisualStyleBackColor = true;
-            this.buttonPlus.Click += new System.EventHandler(this.buttonPlus_Click_1);
-            this.button2.BackgroundImage = Mida_Ceneged_Mida.Properties.Resources.CopyButton;
-            this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.button2.Location = new System.Drawing.Point(309, 186);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(25, 23);
-            this.button2.TabIndex = 17;
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.buttonPlus.Click += new System.EventHandler(this.buttonPlus_Click);
+            this.btnCopyRambam.BackgroundImage = Mida_Ceneged_Mida.Properties.Resources.CopyButton;
+            this.btnCopyRambam.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnCopyRambam.Location = new System.Drawing.Point(309, 186);
+            this.btnCopyRambam.Name = "btnCopyRambam";
+            this.btnCopyRambam.Size = new System.Drawing.Size(25, 23);
+            this.btnCopyRambam.TabIndex = 17;
+            this.btnCopyRambam.UseVisualStyleBackColor = true;
+            this.btnCopyRambam.Click += new System.EventHandler(this.btnCopyRambam_Click);
             this.btnCopyHazonIsh.BackgroundImage = Mida_Ceneged_Mida.Properties.Resources.CopyButton;
             this.btnCopyHazonIsh.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnCopyHazonIsh.Location = new System.Drawing.Point(310, 160);
@@ -2806,16 +2806,16 @@ namespace Mida_ceneged_Mida
             this.Controls.Add(this.buttonMinus);
             this.Controls.Add(this.buttonPlus);
             this.Controls.Add(this.label5);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnCopyRambam);
             this.Controls.Add(this.btnCopyHazonIsh);
             this.Controls.Add(this.btnCopyRHaaim);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.comboBoxCategory);
             this.Controls.Add(this.txtHazonIsh);
             this.Controls.Add(this.txtRambam);
-            this.Controls.Add(this.btnCopyRambam);
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.labelRambam);
+            this.Controls.Add(this.labelHazonIsh);
+            this.Controls.Add(this.labelRHaaim);
             this.Controls.Add(this.btnConvert);
             this.Controls.Add(this.txtRHaaim);
             this.Controls.Add(this.txtNumber);
@@ -2848,9 +2848,9 @@ namespace Mida_ceneged_Mida
         private System.Windows.Forms.TextBox txtNumber;
         private System.Windows.Forms.TextBox txtRHaaim;
         private System.Windows.Forms.Button btnConvert;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label btnCopyRambam;
+        private System.Windows.Forms.Label labelRHaaim;
+        private System.Windows.Forms.Label labelHazonIsh;
+        private System.Windows.Forms.Label labelRambam;
         private System.Windows.Forms.TextBox txtRambam;
         private System.Windows.Forms.TextBox txtHazonIsh;
         private System.Windows.Forms.ComboBox comboBoxCategory;
@@ -2862,7 +2862,7 @@ namespace Mida_ceneged_Mida
         private System.Windows.Forms.ToolStripMenuItem אודותToolStripMenuItem;
         private System.Windows.Forms.Button btnCopyRHaaim;
         private System.Windows.Forms.Button btnCopyHazonIsh;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnCopyRambam;
         private System.Windows.Forms.ToolStripMenuItem מדריךלהפעלהמהירהToolStripMenuItem;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button buttonPlus;

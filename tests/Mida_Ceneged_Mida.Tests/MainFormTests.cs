@@ -97,7 +97,7 @@ namespace Mida_Ceneged_Mida.Tests
             Combo(form, "comboBoxCategory").SelectedItem = "מידות משקל";
             Assert.Equal(15, Combo(form, "comboBoxFrom").Items.Count);
             Assert.Equal(3, Combo(form, "comboBoxTo").Items.Count);
-            Assert.Equal("לכל הדעות", Text(form, "label3"));
+            Assert.Equal("לכל הדעות", Text(form, "labelRHaaim"));
             Assert.False(Harness.Field<TextBox>(form, "txtHazonIsh").Visible);
             Assert.False(Harness.Field<TextBox>(form, "txtRambam").Visible);
             Combo(form, "comboBoxCategory").SelectedItem = "מידות שטח";
@@ -109,9 +109,9 @@ namespace Mida_Ceneged_Mida.Tests
         {
             MainForm form = Harness.Start();
             Combo(form, "comboBoxCategory").Text = "ערך מטבע";
-            Assert.Equal(new[] { "בגרסה זו אין תמיכה בהמרת ערכי מטבע" }, Harness.Messages(() => Harness.Invoke(form, "comboBox3_SelectedIndexChanged")));
+            Assert.Equal(new[] { "בגרסה זו אין תמיכה בהמרת ערכי מטבע" }, Harness.Messages(() => Harness.Invoke(form, "comboBoxCategory_SelectedIndexChanged")));
             Combo(form, "comboBoxCategory").Text = "מידות זמן";
-            Assert.Equal(new[] { "אירעה שגיאה בעת הבחירה. אנא בחר רק אפשרויות מהתפריט" }, Harness.Messages(() => Harness.Invoke(form, "comboBox3_SelectedIndexChanged")));
+            Assert.Equal(new[] { "אירעה שגיאה בעת הבחירה. אנא בחר רק אפשרויות מהתפריט" }, Harness.Messages(() => Harness.Invoke(form, "comboBoxCategory_SelectedIndexChanged")));
             Assert.Empty(Combo(form, "comboBoxFrom").Items);
         }
 
@@ -184,7 +184,7 @@ namespace Mida_Ceneged_Mida.Tests
             Assert.Equal("6 סנטימטר", Clipboard.GetText());
             Click(form, "btnCopyHazonIsh");
             Assert.Equal("7.2", Clipboard.GetText());
-            Click(form, "button2");
+            Click(form, "btnCopyRambam");
             Assert.Equal("5.7", Clipboard.GetText());
         }
 
@@ -277,9 +277,9 @@ namespace Mida_Ceneged_Mida.Tests
             Assert.Equal("1.2 ליטר", Text(form, "txtRambam"));
             Assert.Equal(notes, Text(form, "txtInfo"));
             Combo(form, "comboBoxCategory").SelectedItem = "מידות משקל";
-            Assert.False(Harness.Field<Button>(form, "button2").Visible);
+            Assert.False(Harness.Field<Button>(form, "btnCopyRambam").Visible);
             Combo(form, "comboBoxCategory").SelectedItem = "מידות שטח";
-            Assert.True(Harness.Field<Button>(form, "button2").Visible);
+            Assert.True(Harness.Field<Button>(form, "btnCopyRambam").Visible);
             Combo(form, "comboBoxTo").SelectedItem = "מטר רבוע";
             Harness.Field<TextBox>(form, "txtNumber").Text = "2";
             Combo(form, "comboBoxFrom").SelectedItem = "בית סאה";
