@@ -1104,7 +1104,7 @@ namespace Mida_ceneged_Mida
                 float size = br.ReadSingle();
                 br.Close();
                 fsr.Close();
-                txtInfo.Font = new Font(txtInfo.Font.Name, size, txtInfo.Font.Style, txtInfo.Font.Unit); ;
+                txtInfo.Font = new Font(txtInfo.Font.Name, size, txtInfo.Font.Style, txtInfo.Font.Unit);
             }
         }
 
@@ -2501,7 +2501,6 @@ namespace Mida_ceneged_Mida
             // while the program was running.
             FileStream fsr = new FileStream("autoConvert.bin", FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fsr);
-            br = new BinaryReader(fsr);
             bool autoConvert = br.ReadBoolean();
             br.Close();
             fsr.Close();
